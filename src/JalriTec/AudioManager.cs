@@ -1,0 +1,14 @@
+using UnityEngine;
+
+namespace JalriTec
+{
+	public class AudioManager : MonoBehaviour
+	{
+		protected AudioSource m_Audio;
+
+		protected void initialize()
+		{
+			m_Audio = GetComponent<AudioSource>();
+		}
+	}
+}

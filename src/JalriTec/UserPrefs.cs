@@ -1,0 +1,7 @@
+namespace JalriTec
+{
+	public class UserPrefs
+	{
+		public static bool isSound = true;
+	}
+}
