@@ -29,4 +29,10 @@ public class ExampleTests
     {
         Assert.Matches(expected, Run(args));
     }
+
+    [Fact]
+    public void EffectsTurnOn()
+    {
+        Assert.Contains("power-up effect True, level complete True", Run("5"));
+    }
 }

@@ -40,11 +40,13 @@ namespace JalriTec
 
         public void SetEffectOn()
         {
+            PowerUpEffect.SetActive(true);
         }
 
 
         public void LevelCompleteEffect()
         {
+            LevelComplete.SetActive(true);
         }
     }
 }
