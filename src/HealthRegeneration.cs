@@ -7,7 +7,7 @@ public class HealthRegeneration : MonoBehaviour
 
     private void OnTriggerEnter(Collider col)
     {
-        if (col.gameObject.tag == ("Player"))
+        if (col.gameObject.tag == "Player")
         {
             SingeltonBase<SoundManager>.Instance.PlaySound(GameManager.SoundState.UPGRADESOUND);
             Health = GameObject.FindWithTag("Player").GetComponent<Stats>().health;
