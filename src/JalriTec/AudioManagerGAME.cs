@@ -24,9 +24,8 @@ namespace JalriTec
 			// An empty array would make index 0 out of range.
 			if (attack1Sounds.Length > 0)
 			{
-				int numberOfsound1 = attack1Sounds.Length;
 				// Integer Random.Range excludes the max, so the index stays within the array.
-				int soundToPlay = Random.Range(0, numberOfsound1);
+				int soundToPlay = Random.Range(0, attack1Sounds.Length);
 				if (UserPrefs.isSound)
 				{
 					m_Audio.PlayOneShot(attack1Sounds[soundToPlay]);
@@ -38,8 +37,7 @@ namespace JalriTec
 		{
 			if (attackHitSounds.Length > 0)
 			{
-				int numberOfHitSounds = attackHitSounds.Length;
-				int soundToPlay = Random.Range(0, numberOfHitSounds);
+				int soundToPlay = Random.Range(0, attackHitSounds.Length);
 				if (UserPrefs.isSound)
 				{
 					m_Audio.PlayOneShot(attackHitSounds[soundToPlay]);
@@ -51,8 +49,7 @@ namespace JalriTec
 		{
 			if (attackBlockSounds.Length > 0)
 			{
-				int numberOfBlockSounds = attackBlockSounds.Length;
-				int soundToPlay = Random.Range(0, numberOfBlockSounds);
+				int soundToPlay = Random.Range(0, attackBlockSounds.Length);
 				// Volume stays at 1 for later clips on this source, even when sound is off.
 				if (m_Audio) m_Audio.volume = 1;
 				if (UserPrefs.isSound)
