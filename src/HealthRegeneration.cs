@@ -25,7 +25,7 @@ public class HealthRegeneration : MonoBehaviour
             {
                 // Integer Random.Range excludes the upper bound, so this yields 0 or 1, giving an
                 // even chance of 45 or 55.
-                if (Random.Range(0, 2) % 2 == 0)
+                if (Random.Range(0, 2) == 0)
                 {
                     Health = Health + 45;
                 }
